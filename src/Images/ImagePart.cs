@@ -1,5 +1,4 @@
 using System;
-using Platform.Receipts.Primitives.ValidationAttributes;
 
 namespace Platform.DocumentImages.Contracts.Images
 {

@@ -1,7 +1,6 @@
 using System;
 using Core.Contracts;
 using MediatR;
-using Platform.DocumentImages.Contracts.ImageRequests.Upserts;
 using Platform.DocumentImages.Contracts.PublisherOcrProviders;
 
 namespace Platform.DocumentImages.Contracts.ImageRequests.GetPage
