@@ -1,8 +1,5 @@
 namespace Platform.DocumentImages.Contracts;
 
-using System;
-
-
 /// <summary>
 /// Values are distinct bits, so levels can be combined, e.g. Yellow | Red is 10.
 /// </summary>

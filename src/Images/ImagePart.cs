@@ -1,5 +1,3 @@
-using System;
-
 namespace Platform.DocumentImages.Contracts.Images
 {
     /// <summary>

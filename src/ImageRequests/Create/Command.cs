@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using Core.Contracts;
 using MediatR;
-using Platform.Receipts.Primitives;
 
 namespace Platform.DocumentImages.Contracts.ImageRequests.Create;
 

@@ -1,6 +1,3 @@
-using System.ComponentModel.DataAnnotations;
-using Platform.Receipts.Primitives;
-
 namespace Platform.DocumentImages.Contracts.ImageRequests.GetPage;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using System;
 using Core.Contracts;
 using MediatR;
 using Platform.DocumentImages.Contracts.PublisherOcrProviders;

@@ -1,8 +1,4 @@
-using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using Core.Contracts;
-using Platform.Receipts.Primitives;
-using Newtonsoft.Json;
 
 namespace Platform.DocumentImages.Contracts.ImageRequests.GetPage;
 

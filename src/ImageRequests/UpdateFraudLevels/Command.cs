@@ -1,5 +1,3 @@
-using System;
-using Core.Contracts;
 using MediatR;
 
 namespace Platform.DocumentImages.Contracts.ImageRequests.UpdateFraudLevels;

@@ -1,6 +1,5 @@
 using Core.Contracts;
 using MediatR;
-using Newtonsoft.Json;
 namespace Platform.DocumentImages.Contracts.PublisherOcrProviders.GetPage;
 
 /// <summary>
